@@ -1,0 +1,17 @@
+using MelveDex.Engine.Domain.ExternalAccessoryManagement;
+
+namespace MelveDex.Plugin.Verifone.Point
+{
+    /// <summary>
+    /// The Verifone Point driver; it keeps the terminal id it was built with.
+    /// </summary>
+    public class EAManagement : IEAManagement
+    {
+        public string Id { get; }
+
+        public EAManagement(string id)
+        {
+            Id = id;
+        }
+    }
+}
