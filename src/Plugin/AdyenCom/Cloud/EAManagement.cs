@@ -3,7 +3,8 @@ using MelveDex.Engine.Domain.ExternalAccessoryManagement;
 namespace MelveDex.Plugin.AdyenCom.Cloud
 {
     /// <summary>
-    /// The Adyen cloud terminal driver; it keeps the terminal id it was built with.
+    /// The Adyen cloud terminal driver, a stand-in:
+    /// it keeps the terminal id it was built with and talks to no terminal.
     /// </summary>
     public class EAManagement : IEAManagement
     {

@@ -3,7 +3,8 @@ using MelveDex.Engine.Domain.ExternalAccessoryManagement;
 namespace MelveDex.Plugin.AltaPay.Droid
 {
     /// <summary>
-    /// The AltaPay Droid driver; it takes no terminal id.
+    /// The AltaPay Droid driver, a stand-in:
+    /// it takes no terminal id and talks to no terminal.
     /// </summary>
     public class EAManagement : IEAManagement
     {

@@ -3,7 +3,8 @@ using MelveDex.Engine.Domain.ExternalAccessoryManagement;
 namespace MelveDex.Plugin.Verifone.Point
 {
     /// <summary>
-    /// The Verifone Point driver; it keeps the terminal id it was built with.
+    /// The Verifone Point driver, a stand-in:
+    /// it keeps the terminal id it was built with and talks to no terminal.
     /// </summary>
     public class EAManagement : IEAManagement
     {
