@@ -1,8 +1,8 @@
 namespace MelveDex.Engine.Factory
 {
     /// <summary>
-    /// The numeric values are fixed, and Mock is 0, the default of the type, so an unset or
-    /// unparsed value selects the mock terminal.
+    /// The numeric values are fixed, and Mock is 0, the default of the type, so an unset value
+    /// selects the mock terminal.
     /// </summary>
     public enum ExternalAccessoryType
     {

@@ -48,10 +48,9 @@ namespace MelveDex.Engine.Factory
             ExternalAccessoryType externalAccessoryType;
             try
             {
-                // The result of TryParse is ignored: an unmatched or null name leaves the value at
-                // 0, which is Mock, so a bad name gives a mock terminal rather than an error.
+                // An unmatched, empty or null name throws here and ends in the catch below.
                 // Matching is case-sensitive and numeric strings such as "5" also parse.
-                Enum.TryParse(plugin, out externalAccessoryType);
+                externalAccessoryType = Enum.Parse<ExternalAccessoryType>(plugin);
             }
             catch(Exception ex)
             {

@@ -55,6 +55,15 @@ namespace MelveDex.Engine.Tests
             AssertInvalid(() => EAManagementModelFinder.EAManagementModel(type), "Unknown EA type");
         }
 
+        [Theory]
+        [InlineData("verifone_nordic")]
+        [InlineData("")]
+        [InlineData(null)]
+        public void ANameThatDoesNotParseThrowsInvalidParameters(string plugin)
+        {
+            AssertInvalid(() => factory.GetEAM(plugin), "Unable to parse plugin to the enum ExternalAccessoryType");
+        }
+
         private static object IdOf(IEAManagement driver) => driver.GetType().GetProperty("Id").GetValue(driver);
 
         private static void AssertInvalid(Func<IEAManagement> build, string message)
